@@ -1,0 +1,14 @@
+#!/usr/bin/env bash
+# Installs what a fresh machine lacks: Mono, the FastCGI host, nginx, libgdiplus, PostgreSQL.
+set -euo pipefail
+need=()
+command -v mono >/dev/null || need+=(mono-complete)
+command -v fastcgi-mono-server4 >/dev/null || need+=(mono-fastcgi-server4)
+command -v nginx >/dev/null || need+=(nginx-light)
+[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
+[ -d /usr/lib/postgresql ] || need+=(postgresql)
+if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+grep -q "sqlserver.example" /etc/hosts || echo "127.0.0.1 sqlserver.example smtp.correo.example" >> /etc/hosts
