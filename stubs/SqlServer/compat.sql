@@ -1,0 +1,13 @@
+-- What the T-SQL the project sends needs of PostgreSQL beyond the translation in TSql.cs:
+-- string '+' and the implicit conversions SQL Server makes between strings and dates.
+CREATE OR REPLACE FUNCTION public.tsql_concat(text, text) RETURNS text LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 || $2';
+DO $$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
+        CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tsql_concat);
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'text'::regtype AND casttarget = 'timestamp'::regtype) THEN
+        CREATE CAST (text AS timestamp) WITH INOUT AS IMPLICIT;
+        CREATE CAST (varchar AS timestamp) WITH INOUT AS IMPLICIT;
+    END IF;
+END $$;
