@@ -436,7 +436,7 @@ static class TSql
     {
         string pg = PgType(type);
         if (pg.StartsWith("varchar") && style != null && DateStyles.TryGetValue(style, out var fmt))
-            return "CAST(to_char(CAST(" + expr + " AS timestamp), '" + fmt + "') AS " + pg + ")";
+            return "CAST(public.tsql_style(" + expr + ", '" + fmt + "') AS " + pg + ")";
         if (pg is "int" or "integer" or "bigint" or "smallint")
             return "CAST(TRUNC(CAST(" + expr + " AS numeric)) AS " + pg + ")";
         return "CAST(" + expr + " AS " + pg + ")";
