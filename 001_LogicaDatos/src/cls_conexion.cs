@@ -727,7 +727,7 @@ namespace LogicaDatos
                     }
                     else
                     {
-                        verificarstock(r["codigo"].ToString(), Convert.ToInt16(r["cantidad"]), Convert.ToInt16(r["bonificacion"]), ref sinstock, codvendedor);
+                        mensaje = verificarstock(r["codigo"].ToString(), Convert.ToInt16(r["cantidad"]), Convert.ToInt16(r["bonificacion"]), ref sinstock, codvendedor);
                     }
 
                     if (mensaje.Equals("OK"))
