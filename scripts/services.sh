@@ -56,6 +56,9 @@ start() {
     # SQL Server stand-in (TDS on 127.0.0.1:1433, statements run on PostgreSQL)
     launch sqlserver dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll"
     wait_port 1433
+    # SMTP stand-in (smtp.correo.example:25), messages kept in $run/mail
+    launch smtp env SMTP_STANDIN_DIR="$run/mail" /usr/bin/python3 "$root/stubs/Smtp/smtp_standin.py"
+    wait_port 25
     # Web host: MONO_IOMAP=all lets the code's '\' paths work.
     launch fcgi env MONO_IOMAP=all MONO_EVENTLOG_TYPE="local:$run/eventlog" \
         fastcgi-mono-server4 /applications=/:"$root/002_wscomercial/" /socket=tcp:127.0.0.1:9070
