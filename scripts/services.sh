@@ -56,6 +56,9 @@ start() {
     # SQL Server stand-in (TDS on 127.0.0.1:1433, statements run on PostgreSQL)
     launch sqlserver dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll"
     wait_port 1433
+    # SAP middleware and ComercialCEDIS stand-ins (SOAP on 127.0.0.1:8091/sap and /cedis)
+    launch soap mono "$root/stubs/ServiciosSoap/bin/Debug/net48/ServiciosSoap.exe"
+    wait_port 8091
     # SMTP stand-in (smtp.correo.example:25), messages kept in $run/mail
     launch smtp env SMTP_STANDIN_DIR="$run/mail" /usr/bin/python3 "$root/stubs/Smtp/smtp_standin.py"
     wait_port 25
