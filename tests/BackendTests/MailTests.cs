@@ -30,29 +30,19 @@ namespace BackendTests
             Assert.Contains("Detalle del pedido", m);
         }
 
-        static DataTable Recibo(string secuencial)
-        {
-            var dt = new DataTable("recibo");
-            for (int i = 0; i < 19; i++) dt.Columns.Add("c" + i);
-            var r = dt.NewRow();
-            r[4] = "10"; r[5] = "0"; r[6] = "10"; r[7] = "10"; r[14] = "2024-07-01"; r[16] = secuencial; r[17] = "u1";
-            dt.Rows.Add(r);
-            return dt;
-        }
-
         [Fact]
         public void Enviaremail_cobros_stores_the_receipt_then_mails_it_and_refuses_a_repeated_sequence()
         {
             string asunto = Db.Unique("Recibo "), sec = Db.Unique("S");
 
-            string r = Soap.Text("enviaremail_cobros", "dir1", "cliente@correo.example", "dir2", "cobros@correo.example", "cabecera", asunto, "detalle", "Recibo de cobro", "datos", Recibo(sec));
+            string r = Soap.Text("enviaremail_cobros", "dir1", "cliente@correo.example", "dir2", "cobros@correo.example", "cabecera", asunto, "detalle", "Recibo de cobro", "datos", WriteJobsTests.Recibo(sec, "u1", 10m));
 
             Assert.StartsWith("Se envio Correctamente", r);
             Assert.Single(Db.Conexion().RecuperarCorreo(sec, "u1").Rows);
             string m = Mensaje(asunto);
             Assert.Contains("Para: cliente@correo.example", m);
             Assert.Contains("Copia: cobros@correo.example", m);
-            Assert.Equal("Error: secuencial duplicado.", Soap.Text("enviaremail_cobros", "dir1", "cliente@correo.example", "dir2", "", "cabecera", asunto + "2", "detalle", "x", "datos", Recibo(sec)));
+            Assert.Equal("Error: secuencial duplicado.", Soap.Text("enviaremail_cobros", "dir1", "cliente@correo.example", "dir2", "", "cabecera", asunto + "2", "detalle", "x", "datos", WriteJobsTests.Recibo(sec, "u1", 10m)));
         }
 
         [Fact]
@@ -60,7 +50,7 @@ namespace BackendTests
         {
             string asunto = Db.Unique("Recibo "), sec = Db.Unique("S");
 
-            Assert.StartsWith("Se envio Correctamente", Soap.Text("enviaremail_cobros_singuardar", "dir1", "cliente@correo.example", "dir2", "cobros@correo.example", "cabecera", asunto, "detalle", "Copia del recibo", "datos", Recibo(sec)));
+            Assert.StartsWith("Se envio Correctamente", Soap.Text("enviaremail_cobros_singuardar", "dir1", "cliente@correo.example", "dir2", "cobros@correo.example", "cabecera", asunto, "detalle", "Copia del recibo", "datos", WriteJobsTests.Recibo(sec, "u1", 10m)));
 
             Assert.Contains("Para: cliente@correo.example", Mensaje(asunto));
             Assert.Equal("tab_s", Db.Conexion().RecuperarCorreo(sec, "u1").TableName);

@@ -9,19 +9,21 @@ namespace BackendTests
     [Collection("Filas compartidas")]
     public class PedidoTests
     {
+        public PedidoTests() { Modo.Poner("LOCAL"); }
+
         public class Linea
         {
             public string Codigo; public int Cantidad = 2, Bonificacion; public decimal Pvf = 1.00m, Descuento; public string Estado = "";
         }
 
-        static string Cliente(int estatus = 0)
+        internal static string Cliente(int estatus = 0)
         {
             string cli = Db.Unique("C");
             Db.Run("INSERT INTO tbl_clientes (tipo_idcliente, numero_idcliente, nombre_razon, estatus) VALUES ('R', '" + cli + "', 'Farmacia', " + estatus + ")");
             return cli;
         }
 
-        static DataSet Pedido(string cliente, string numeroPedido, decimal ventaMinima, params Linea[] lineas)
+        internal static DataSet Pedido(string cliente, string numeroPedido, decimal ventaMinima, params Linea[] lineas)
         {
             var ds = new DataSet("pedido");
             var cab = ds.Tables.Add("pedidos_cab");
@@ -40,14 +42,13 @@ namespace BackendTests
             return ds;
         }
 
-        static string Grabar(DataSet ds)
+        internal static string Grabar(DataSet ds)
         {
-            Modo.Poner("LOCAL");
             Db.Run("INSERT INTO com_orden_pedidos (numero_ordenpedido, estado_pedido) SELECT 1, 'N' WHERE NOT EXISTS (SELECT 1 FROM com_orden_pedidos)");
             return Soap.Text("grabarpedido", "ds", ds, "direccion", "1", "codvendedor", "vend1", "observacionaut", "", "obsevacionfact", "entregar en la mañana", "IVA", 15m);
         }
 
-        static int Numero(string respuesta) => int.Parse(respuesta.Split('>')[1]);
+        internal static int Numero(string respuesta) => int.Parse(respuesta.Split('>')[1]);
 
         [Fact]
         public void An_order_below_the_minimum_sale_is_saved_in_state_P_with_lines_and_back_order()

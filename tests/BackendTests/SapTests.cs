@@ -55,25 +55,9 @@ namespace BackendTests
             Assert.Equal(0, dt.Select("codigo = '" + b + "'")[0]["stock"]);
         }
 
-        static DataSet Pedido(string cli, params (string codigo, int cantidad)[] lineas)
-        {
-            var ds = new DataSet("pedido");
-            var cab = ds.Tables.Add("pedidos_cab");
-            cab.Columns.Add("numero_pedido"); cab.Rows.Add(Db.Unique("OC"));
-            var c = ds.Tables.Add("tbl_clientes");
-            foreach (var n in new[] { "tipo_idcliente", "numero_idcliente", "vendedor", "cod_ciudad", "venta_minima_pedido" }) c.Columns.Add(n);
-            c.Rows.Add("R", cli, "V01", "UIO", "1");
-            var det = ds.Tables.Add("pedido_detalle");
-            foreach (var n in new[] { "codigo", "cantidad", "bonificacion", "iva", "compania", "codigo_barra", "DESCRIPCION", "ume", "pvf", "pvp", "descuento2", "convertibilidad", "subtotal", "total", "estado" }) det.Columns.Add(n);
-            foreach (var l in lineas) det.Rows.Add(l.codigo, l.cantidad, 0, "N", "002", "", "Articulo " + l.codigo, "UND", "1.00", "1.25", "0", "0", l.cantidad, l.cantidad, "");
-            return ds;
-        }
+        static PedidoTests.Linea Linea(string codigo, int cantidad) => new PedidoTests.Linea { Codigo = codigo, Cantidad = cantidad };
 
-        static string Grabar(DataSet ds)
-        {
-            Db.Run("INSERT INTO com_orden_pedidos (numero_ordenpedido, estado_pedido) SELECT 1, 'N' WHERE NOT EXISTS (SELECT 1 FROM com_orden_pedidos)");
-            return Soap.Text("grabarpedido", "ds", ds, "direccion", "1", "codvendedor", "vend2", "observacionaut", "", "obsevacionfact", "", "IVA", 15m);
-        }
+        static string Grabar(string cliente, params PedidoTests.Linea[] lineas) => PedidoTests.Grabar(PedidoTests.Pedido(cliente, Db.Unique("OC"), 1m, lineas));
 
         [Fact]
         public void A_pd_order_within_credit_is_split_by_b_locations_and_an_article_beyond_sap_stock_is_left_out()
@@ -82,11 +66,11 @@ namespace BackendTests
             string b = Fixtures.Articulo(ubicacion: "B-07"), a = Fixtures.Articulo(ubicacion: "A-01"), sin = Fixtures.Articulo();
             Stock(b, 50); Stock(a, 50); Stock(sin, 3);
 
-            string r = Grabar(Pedido(cli, (b, 5), (a, 7), (sin, 4)));
+            string r = Grabar(cli, Linea(b, 5), Linea(a, 7), Linea(sin, 4));
 
             Assert.StartsWith("OK|Pedido guardado en estado PD >", r);
             Assert.Contains("Stock Matriz: 3", r);
-            int n = int.Parse(r.Split('>')[1]);
+            int n = PedidoTests.Numero(r);
             DataTable cabs = Db.Conexion().EjecturaSQL("SELECT numero_ordenpedido, estado_pedido, total FROM com_orden_pedidos WHERE numero_idcliente = '" + cli + "' ORDER BY numero_ordenpedido", "c");
             Assert.Equal(new object[] { n, "PD", 5.00m, n + 1, "PD", 7.00m }, cabs.Rows.Cast<DataRow>().SelectMany(x => x.ItemArray));
             DataTable lineas = Db.Conexion().EjecturaSQL("SELECT numero_ordenpedido, codigo_articulo FROM com_detalle_ordenpedido WHERE numero_ordenpedido IN (" + n + ", " + (n + 1) + ") ORDER BY numero_ordenpedido", "d");
@@ -100,16 +84,16 @@ namespace BackendTests
             string a = Fixtures.Articulo();
             Stock(a, 100);
             string sinCupo = ClienteSap(5m);
-            Assert.StartsWith("OK|Pedido guardado en estado PD >", Grabar(Pedido(sinCupo, (a, 4))));
-            // the first order is still open, so the credit left is 5 - 4
-            Assert.StartsWith("OK|Pedido guardado en estado AF >", Grabar(Pedido(sinCupo, (a, 2))));
+            Assert.StartsWith("OK|Pedido guardado en estado PD >", Grabar(sinCupo, Linea(a, 4)));
+            // the first order is still open, so the credit left is 5 - 4.60
+            Assert.StartsWith("OK|Pedido guardado en estado AF >", Grabar(sinCupo, Linea(a, 2)));
 
             string vencido = ClienteSap(1000m);
             Partida(vencido, "900", "RV", DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), 50m);
-            string r = Grabar(Pedido(vencido, (a, 2)));
+            string r = Grabar(vencido, Linea(a, 2));
 
             Assert.StartsWith("OK|Pedido guardado en estado AF >", r);
-            Assert.Equal("SISTEMA: El Cliente tiene documentos vencidos", Db.Conexion().EjecturaSQL("SELECT observaciones_autorizacion FROM com_orden_pedidos WHERE numero_ordenpedido = " + r.Split('>')[1], "c").Rows[0][0]);
+            Assert.Equal("SISTEMA: El Cliente tiene documentos vencidos", Db.Conexion().EjecturaSQL("SELECT observaciones_autorizacion FROM com_orden_pedidos WHERE numero_ordenpedido = " + PedidoTests.Numero(r), "c").Rows[0][0]);
         }
 
         [Fact]

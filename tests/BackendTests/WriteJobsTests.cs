@@ -8,7 +8,7 @@ namespace BackendTests
     // The write jobs of the data layer: each writes in one transaction, read back afterwards.
     public class WriteJobsTests
     {
-        static DataTable Recibo(string secuencial, string usuario, params decimal[] valores)
+        internal static DataTable Recibo(string secuencial, string usuario, params decimal[] valores)
         {
             var dt = new DataTable("recibo");
             for (int i = 0; i < 19; i++) dt.Columns.Add("c" + i);
