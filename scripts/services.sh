@@ -37,7 +37,7 @@ postgres() {
     local ver
     ver=$(ls /usr/lib/postgresql | sort -n | tail -1)
     pg_lsclusters -h | grep -q "^$ver main" || pg_createcluster "$ver" main >/dev/null
-    pg_ctlcluster "$ver" main start 2>/dev/null || true
+    pg_ctlcluster "$ver" main start >/dev/null 2>&1 || true
     for _ in $(seq 1 60); do pg_isready -q -h 127.0.0.1 && break; sleep 0.5; done
     psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtA $*"; }
     [ "$(psql_admin "-c \"SELECT 1 FROM pg_roles WHERE rolname='backend'\"")" = 1 ] ||

@@ -16,6 +16,14 @@ namespace BackendTests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
 
+        static readonly Random azar = new Random();
+
+        // A run-unique positive number, for integer keys.
+        public static int Numero()
+        {
+            lock (azar) return azar.Next(1, int.MaxValue / 2);
+        }
+
         public static void Run(string sql)
         {
             string r = Conexion().ejecutarsqlactualizar(sql);

@@ -27,7 +27,7 @@ namespace BackendTests
         [Fact]
         public void Imagenbajar_gives_the_stored_photo_as_jpeg_and_null_for_an_unknown_id()
         {
-            int id = new Random().Next(1, int.MaxValue);
+            int id = Db.Numero();
             var png = new MemoryStream();
             using (var bmp = new Bitmap(4, 3)) { bmp.SetPixel(1, 1, Color.Red); bmp.Save(png, ImageFormat.Png); }
             using (var cn = new SqlConnection("Data Source=sqlserver.example;Initial Catalog=Catalogo;User ID=sa;Password=x"))

@@ -19,7 +19,7 @@ namespace BackendTests
         public static Factura Factura(string articulo, string fecha = "2024-06-10", int cantidad = 10, int bonificacion = 2, bool historica = false)
         {
             var f = new Factura { Cliente = Db.Unique("C"), Serie = Db.Unique("001-F-"), Articulo = articulo };
-            int numero = new System.Random().Next(1, int.MaxValue);
+            int numero = Db.Numero();
             string sufijo = historica ? "_1" : "";
             Db.Run("INSERT INTO tbl_clientes (tipo_idcliente, numero_idcliente, nombre_razon, nombre_comercial, email) VALUES ('R', '" + f.Cliente + "', 'Farmacia " + f.Cliente + "', 'Comercial', 'c@correo.example')");
             Db.Run("INSERT INTO tbl_direcciones (id_direccion, numero_idcliente, direccion) VALUES ('1', '" + f.Cliente + "', 'Av. Principal 123')");

@@ -62,7 +62,7 @@ namespace BackendTests
         public void Seller_jobs_give_the_seller_data_code_and_client_mail()
         {
             string cod = Db.Unique("").Substring(0, 6), nombre = Db.Unique("Vendedor "), cli = Db.Unique("C");
-            Db.Run("INSERT INTO tbl_ejecutivo_cuenta_clientes (id_ejecutivo_cuenta_clientes, descripcion, email) VALUES (" + new Random().Next(1, int.MaxValue) + ", 'Ejecutiva', 'ejecutiva@correo.example')");
+            Db.Run("INSERT INTO tbl_ejecutivo_cuenta_clientes (id_ejecutivo_cuenta_clientes, descripcion, email) VALUES (" + Db.Numero() + ", 'Ejecutiva', 'ejecutiva@correo.example')");
             Db.Run("INSERT INTO tbl_vendedores (codigo_vendedor, nombre_vendedor, email_vendedor, nombrecorto, codigo_ejecutivo_cuenta) SELECT '" + cod + "', '" + nombre + "', 'v@correo.example', 'vend', MAX(id_ejecutivo_cuenta_clientes) FROM tbl_ejecutivo_cuenta_clientes WHERE descripcion = 'Ejecutiva'");
             Db.Run("INSERT INTO tbl_clientes (tipo_idcliente, numero_idcliente, nombre_razon, email) VALUES ('R', '" + cli + "', 'Farmacia', ' cliente@correo.example ')");
 
@@ -78,7 +78,7 @@ namespace BackendTests
         {
             string usuario = Db.Unique("u"), sec = Db.Unique("S");
             Db.Run("INSERT INTO com_tbl_AdministracionSecuencialRecibos (asr_id_recibo, asr_usuario_vendedor, asr_secuencial_inicial, asr_secuencial_final, asr_ultima_secuencia, asr_estado_secuencial) VALUES ("
-                + new Random().Next(1, int.MaxValue) + ", '" + usuario + "', 100, 200, 117, 'ACTIVO')");
+                + Db.Numero() + ", '" + usuario + "', 100, 200, 117, 'ACTIVO')");
             foreach (var valor in new[] { "10.50", "4.25" })
                 Db.Run("INSERT INTO com_tbl_RegistroReciboPago (rrp_serie_factura, rrp_valor_acobrar, rrp_email, rrp_secuencial, rrp_usuario, rrp_fecha_registro) VALUES ('001-F-1', " + valor + ", 'c@correo.example', '" + sec + "', '" + usuario + "', GETDATE())");
 

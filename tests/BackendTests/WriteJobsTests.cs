@@ -118,10 +118,10 @@ namespace BackendTests
         public void Total_inventory_copies_the_last_movements_then_records_recounts_per_user()
         {
             string suc = Db.Unique("").Substring(0, 3), a = Fixtures.Articulo(psicotropico: "S");
-            int mov = new Random().Next(1, int.MaxValue / 2);
+            int mov = Db.Numero();
             Db.Run("INSERT INTO tbl_movinvent (NumeroSecuencialMovimiento, Sucursal, Oficina, idbodega, codigo_producto, Cantidad_Total, fecha_mov) VALUES ("
                 + mov + ", '" + suc + "', '001', '001', '" + a + "', 40, '2024-01-01'), (" + (mov + 1) + ", '" + suc + "', '001', '001', '" + a + "', 35, '2024-02-01')");
-            int proceso = new Random().Next(1, int.MaxValue);
+            int proceso = Db.Numero();
             Db.Run("INSERT INTO PV_INVENTARIO_PROCESO (id_proceso, estado) VALUES (" + proceso + ", 'PENDIENTE')");
 
             string r = Db.Conexion().ingresarinvnetariototal(suc, "001", "001", "Toma anual", "TOTAL", "jefe", "", "", "", "1", proceso.ToString());
