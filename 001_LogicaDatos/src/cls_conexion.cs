@@ -742,6 +742,7 @@ namespace LogicaDatos
                             r1["numero_ordenpedido"] = maximo;
                             r1["numero_item"] = contador;
                             r1["lleva_iva"] = r["iva"];
+                            r1["iva_letras"] = r["iva"].ToString().Equals("S") || r["iva"].ToString().Equals("1") ? "S" : "N";
                             r1["compania"] = r["compania"];
                             r1["codigo_articulo"] = r["codigo"];
                             listaBonificacion.Add(r["codigo"].ToString());

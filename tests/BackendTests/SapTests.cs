@@ -72,7 +72,8 @@ namespace BackendTests
             Assert.Contains("Stock Matriz: 3", r);
             int n = PedidoTests.Numero(r);
             DataTable cabs = Db.Conexion().EjecturaSQL("SELECT numero_ordenpedido, estado_pedido, total FROM com_orden_pedidos WHERE numero_idcliente = '" + cli + "' ORDER BY numero_ordenpedido", "c");
-            Assert.Equal(new object[] { n, "PD", 5.00m, n + 1, "PD", 7.00m }, cabs.Rows.Cast<DataRow>().SelectMany(x => x.ItemArray));
+            // each part: its lines plus 15% IVA of its taxed lines
+            Assert.Equal(new object[] { n, "PD", 5.75m, n + 1, "PD", 8.05m }, cabs.Rows.Cast<DataRow>().SelectMany(x => x.ItemArray));
             DataTable lineas = Db.Conexion().EjecturaSQL("SELECT numero_ordenpedido, codigo_articulo FROM com_detalle_ordenpedido WHERE numero_ordenpedido IN (" + n + ", " + (n + 1) + ") ORDER BY numero_ordenpedido", "d");
             Assert.Equal(new object[] { n, b, n + 1, a }, lineas.Rows.Cast<DataRow>().SelectMany(x => x.ItemArray));
             Assert.Equal("FS", Db.Conexion().EjecturaSQL("SELECT tipo FROM com_articulos_sin_stock WHERE codigo = '" + sin + "'", "s").Rows[0][0]);
