@@ -35,9 +35,8 @@ namespace LogicaDatos
                            string[] A = file.Split('\\');
 
                            string gg = A[A.Length - 1];
-                           // Only the text before the first dot is kept and ".XML" is re-added, so
-                           // a name such as "a.b.XML" is reopened as "a.XML".
-                           string nombre = gg.Split('.')[0];
+                           // The name without its extension, with ".XML" re-added.
+                           string nombre = System.IO.Path.GetFileNameWithoutExtension(gg);
                            ZipEntry newEntry = new ZipEntry(System.IO.Path.GetFileName(Direccion + nombre + ".XML"));
                            newEntry.DateTime = DateTime.Now;
                            zipOut.PutNextEntry(newEntry);
@@ -239,20 +238,23 @@ namespace LogicaDatos
                         int size = 4096;
                         byte[] data = new byte[4096];
 
-                        while (true)
+                        using (streamWriter)
                         {
-                            size = zipIn.Read(data, 0, data.Length);
-                            if (size > 0)
+                            while (true)
                             {
-                                streamWriter.Write(data, 0, size);
-                            }
-                            else
-                            {
-                                break;
-                            }
+                                size = zipIn.Read(data, 0, data.Length);
+                                if (size > 0)
+                                {
+                                    streamWriter.Write(data, 0, size);
+                                }
+                                else
+                                {
+                                    break;
+                                }
 
+                            }
+                            streamWriter.Close();
                         }
-                        streamWriter.Close();
 
 
                     }

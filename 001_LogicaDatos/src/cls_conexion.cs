@@ -60,7 +60,7 @@ namespace LogicaDatos
 
         public byte[] archivo(string rootCompleted, string sql, string tabla, string maquina)
         {
-            var rutaArchivo = rootCompleted + @"\archivos\" + maquina + @"\";
+            var rutaArchivo = rootCompleted + @"\archivos\" + Path.GetFileName(maquina) + @"\";
 
             if (!Directory.Exists(rutaArchivo))
                 Directory.CreateDirectory(rutaArchivo);
@@ -192,14 +192,14 @@ namespace LogicaDatos
                     }
                 }
             }
-            dt.WriteXml(rutaArchivo + tabla + ".XML", XmlWriteMode.WriteSchema);
+            dt.WriteXml(rutaArchivo + Path.GetFileName(tabla) + ".XML", XmlWriteMode.WriteSchema);
 
-                if (Compresor.Comprimir(rutaArchivo, tabla))
-                    new FileInfo(rutaArchivo + tabla + ".XML").Delete();
+                if (Compresor.Comprimir(rutaArchivo, Path.GetFileName(tabla)))
+                    new FileInfo(rutaArchivo + Path.GetFileName(tabla) + ".XML").Delete();
 
-            if (File.Exists(rutaArchivo + tabla + ".ZIP"))
+            if (File.Exists(rutaArchivo + Path.GetFileName(tabla) + ".ZIP"))
             {
-                StreamReader reader = new StreamReader(rutaArchivo + tabla + ".ZIP");
+                StreamReader reader = new StreamReader(rutaArchivo + Path.GetFileName(tabla) + ".ZIP");
                 BinaryReader binario = new BinaryReader(reader.BaseStream);
                 var respuesta = binario.ReadBytes(Convert.ToInt32(binario.BaseStream.Length));
                 binario.Close();
@@ -232,6 +232,7 @@ namespace LogicaDatos
                 using (Stream stream = new MemoryStream(bytesI))
                 {
                     stream.Write(bytesI, 0, bytesI.Length);
+                    stream.Position = 0;
                     using (Image image = Image.FromStream(stream))
                     {
                         using (MemoryStream memoryStream = new MemoryStream())
@@ -259,9 +260,9 @@ namespace LogicaDatos
             if (!Directory.Exists(rutaArchivo))
                 Directory.CreateDirectory(rutaArchivo);
 
-            if (File.Exists(rutaArchivo + nombrearchivo + extencion))
+            if (File.Exists(rutaArchivo + Path.GetFileName(nombrearchivo + extencion)))
             {
-                StreamReader reader = new StreamReader(rutaArchivo + nombrearchivo + extencion);
+                StreamReader reader = new StreamReader(rutaArchivo + Path.GetFileName(nombrearchivo + extencion));
                 BinaryReader binario = new BinaryReader(reader.BaseStream);
                 var respuesta = binario.ReadBytes(Convert.ToInt32(binario.BaseStream.Length));
                 binario.Close();
@@ -445,7 +446,7 @@ namespace LogicaDatos
         {
             try
             {
-                var devsap = this.TipoEjecucion("COMERCIALDESCONECTADO");
+                var devsap = this.TipoEjecucion(sistema);
 
                 if (devsap.Rows.Count > 0)
                 {
@@ -1128,7 +1129,7 @@ namespace LogicaDatos
             {
                 sql = "SELECT numero_ordenpedido " +
                         "  FROM dbo.com_orden_pedidos WITH(NOLOCK) " +
-                        "  WHERE usuario_digitador=@usuario and numero_idcliente=@cliente AND opd_codigo_oc = @numeroPedido AND (CONVERT(NVARCHAR,fecha_ingreso,111)=CONVERT(NVARCHAR,GETDATE(),111)  OR CONVERT(NVARCHAR,fecha_ingreso,111)=CONVERT(NVARCHAR,DATEADD(DAY, -3, convert(datetime,GETDATE())),111))";
+                        "  WHERE usuario_digitador=@usuario and numero_idcliente=@cliente AND opd_codigo_oc = @numeroPedido AND CONVERT(NVARCHAR,fecha_ingreso,111) BETWEEN CONVERT(NVARCHAR,DATEADD(DAY, -3, convert(datetime,GETDATE())),111) AND CONVERT(NVARCHAR,GETDATE(),111)";
 
                 DataTable dt1 = EjecturaSQLParametros(sql, "com_pedidos", new SqlParameter("@usuario", usuario), new SqlParameter("@cliente", cliente), new SqlParameter("@numeroPedido", numeroPedido));
                 if (dt1 == null || dt1.Rows.Count == 0)
@@ -1179,10 +1180,11 @@ namespace LogicaDatos
         }
         public string ProductosEstadoR(string restringidos)
         {
-            string sql = "select codigo from tbl_articulos where codigo in " + restringidos + " and status = 'R'";
+            var parametros = new List<SqlParameter>();
+            string sql = "select codigo from tbl_articulos where codigo in (" + ListaParametros(restringidos, parametros) + ") and status = 'R'";
             try
             {
-                var dt1 = EjecturaSQL(sql, "tbl_articulos");
+                var dt1 = EjecturaSQLParametros(sql, "tbl_articulos", parametros.ToArray());
                 if (dt1 != null)
                 {
                     restringidos = "";
@@ -1404,6 +1406,18 @@ namespace LogicaDatos
             return nombre;
         }
 
+        // Pasa cada valor de una lista ('a','b' o ('a','b')) a un parametro y devuelve sus nombres separados por coma
+        private static string ListaParametros(string lista, List<SqlParameter> parametros)
+        {
+            var nombres = new List<string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(lista ?? "", @"'((?:[^']|'')*)'|[^,\s()]+"))
+            {
+                nombres.Add("@l" + parametros.Count);
+                parametros.Add(new SqlParameter(nombres[nombres.Count - 1], m.Groups[1].Success ? m.Groups[1].Value.Replace("''", "'") : m.Value));
+            }
+            return string.Join(",", nombres);
+        }
+
         // Ejecuta cualquier sql por transaccion
         public DataTable EjecturaSQLTransacccion(string SQLQUERY, SqlTransaction transaccion)
         {
@@ -1413,13 +1427,17 @@ namespace LogicaDatos
 
                 objComand = new SqlCommand(strSql, objCon, transaccion);
 
-                if (objCon.State == ConnectionState.Closed)
+                bool abrio = objCon.State == ConnectionState.Closed;
+                if (abrio)
                     iniciarConexion();
 
                 XmlReader xmlReader = objComand.ExecuteXmlReader();
 
                 DataSet dataSet1 = new DataSet();
                 dataSet1.ReadXml(xmlReader);
+                xmlReader.Close();
+                if (abrio)
+                    cerrarConexion();
 
                 if (dataSet1.Tables.Count > 0)
                 {
@@ -2050,6 +2068,8 @@ namespace LogicaDatos
             string finalpath = pathRoot + "/" + DateTime.Now.ToString("yyyyMMddmmss_") + cabecera.Rows[0]["dev_serie_devolucion"].ToString() + ".pdf";            
 
             rpt.ExportToDisk(tipo, finalpath);
+            rpt.Close();
+            rpt.Dispose();
 
             byte[] bytes = File.ReadAllBytes(finalpath);
             
@@ -2238,7 +2258,7 @@ namespace LogicaDatos
                 d1.ded_fecha_expiracion = det.Rows[i]["fecha_expiracion"].ToString() == "" ? tempf : Convert.ToDateTime(det.Rows[i]["fecha_expiracion"]);
                 d1.ded_fecha_registro = DateTime.Now;
                 d1.ded_lote = det.Rows[i]["lote"].ToString();
-                d1.ded_numero_detalle = Convert.ToInt32(det.Rows[i]["entero_dev"].ToString());
+                d1.ded_numero_detalle = i + 1;
                 d1.ded_precio_venta = Convert.ToDecimal(det.Rows[i]["ded_precio_venta"].ToString());
                 d1.ded_serie_factura = det.Rows[i]["serie_factura"].ToString();
                 d1.ded_total = Convert.ToDecimal(det.Rows[i]["ded_total"].ToString());
@@ -2267,6 +2287,7 @@ namespace LogicaDatos
                     catch (Exception)
                     {
                         dbTran.Rollback();
+                        throw;
                     }
                 }
             }
@@ -2604,16 +2625,17 @@ where 1=1
         //Obtener Lotes de un Articulo
         public DataTable CargarLotesArticulos(string articulos)
         {
+            var parametros = new List<SqlParameter>();
             string sql = @"
                             SELECT distinct 
                             a.codigo, lt.rfl_lote, rfl_fecha_cad
                             FROM EasygestionEmpresarial.[dbo].[RM_RecibirDetalleFacturaLote] lt with(nolock) 
                             inner join EasygestionEmpresarial.[dbo].tbl_articulos a with(nolock) on a.codigo = lt.rfl_codigo
                             where
-                            a.codigo in (" + articulos + ")";
+                            a.codigo in (" + ListaParametros(articulos, parametros) + ")";
 
             DataTable dt1 = new DataTable("RM_RecibirDetalleFacturaLote");
-            dt1 = EjecturaSQL(sql, "RM_RecibirDetalleFacturaLote");
+            dt1 = EjecturaSQLParametros(sql, "RM_RecibirDetalleFacturaLote", parametros.ToArray());
 
             if (dt1 == null)
             {
@@ -2795,7 +2817,7 @@ where 1=1
             string path = "";
             try
             {
-                path = AppDomain.CurrentDomain.BaseDirectory + name;
+                path = AppDomain.CurrentDomain.BaseDirectory + Path.GetFileName(name);
                 if (File.Exists(path))
                 {
                     File.Delete(path);
@@ -2880,12 +2902,13 @@ where 1=1
 
             try
             {
+                var parametros = new List<SqlParameter>();
                 string sql = "select codigo_vendedor,nombre_vendedor,email_vendedor,descripcion as ejecutivocuenta,email as emailejecutivo,nombrecorto, ecc_telefono, ecc_extencion" +
                              " from tbl_vendedores as v (nolock) " +
                              " left join tbl_ejecutivo_cuenta_clientes as cc (nolock) " +
                              " on codigo_ejecutivo_cuenta=id_ejecutivo_cuenta_clientes " +
-                             " where codigo_vendedor in (" + codigovendedor + ")";
-                dt1 = EjecturaSQL(sql, "tbl_vendedores");
+                             " where codigo_vendedor in (" + ListaParametros(codigovendedor, parametros) + ")";
+                dt1 = EjecturaSQLParametros(sql, "tbl_vendedores", parametros.ToArray());
 
                 if (dt1 == null)
                 {

@@ -17,7 +17,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 {
     using CrystalDecisions.Shared;
 
-    public class ReportClass
+    public class ReportClass : IDisposable
     {
         private DataSet datos;
         private readonly List<KeyValuePair<string, object>> parametros = new List<KeyValuePair<string, object>>();
@@ -50,6 +50,17 @@ namespace CrystalDecisions.CrystalReports.Engine
                         lineas.Add(string.Join(" | ", Array.ConvertAll(fila.ItemArray, v => Convert.ToString(v, CultureInfo.InvariantCulture))));
                 }
             File.WriteAllBytes(fileName, Pdf(lineas));
+        }
+
+        public void Close()
+        {
+            datos = null;
+            parametros.Clear();
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
 
         // One or more A4 pages of Helvetica text, 60 lines a page.

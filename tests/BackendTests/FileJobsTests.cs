@@ -109,11 +109,13 @@ namespace BackendTests
             string origen = Carpeta(), destino = Carpeta();
             File.WriteAllText(origen + "tabla1.XML", "<a>1</a>");
             File.WriteAllText(origen + "tabla2.XML", "<b>2</b>");
+            File.WriteAllText(origen + "com.tabla3.XML", "<c>3</c>");
 
             Assert.True(Compresor.Comprimir(origen, "paquete"));
             Assert.True(Compresor.Descomprimir(destino, origen + "paquete.ZIP", ""));
 
             Assert.Equal("<b>2</b>", File.ReadAllText(destino + "tabla2.XML"));
+            Assert.Equal("<c>3</c>", File.ReadAllText(destino + "com.tabla3.XML"));
             Assert.False(Compresor.Comprimir(Carpeta(), "vacio"));
         }
 
