@@ -61,6 +61,7 @@ namespace LogicaDatos
         public byte[] archivo(string rootCompleted, string sql, string tabla, string maquina)
         {
             var rutaArchivo = rootCompleted + @"\archivos\" + Path.GetFileName(maquina) + @"\";
+            var archivoTabla = Path.GetFileName(tabla);
 
             if (!Directory.Exists(rutaArchivo))
                 Directory.CreateDirectory(rutaArchivo);
@@ -192,14 +193,14 @@ namespace LogicaDatos
                     }
                 }
             }
-            dt.WriteXml(rutaArchivo + Path.GetFileName(tabla) + ".XML", XmlWriteMode.WriteSchema);
+            dt.WriteXml(rutaArchivo + archivoTabla + ".XML", XmlWriteMode.WriteSchema);
 
-                if (Compresor.Comprimir(rutaArchivo, Path.GetFileName(tabla)))
-                    new FileInfo(rutaArchivo + Path.GetFileName(tabla) + ".XML").Delete();
+                if (Compresor.Comprimir(rutaArchivo, archivoTabla))
+                    new FileInfo(rutaArchivo + archivoTabla + ".XML").Delete();
 
-            if (File.Exists(rutaArchivo + Path.GetFileName(tabla) + ".ZIP"))
+            if (File.Exists(rutaArchivo + archivoTabla + ".ZIP"))
             {
-                StreamReader reader = new StreamReader(rutaArchivo + Path.GetFileName(tabla) + ".ZIP");
+                StreamReader reader = new StreamReader(rutaArchivo + archivoTabla + ".ZIP");
                 BinaryReader binario = new BinaryReader(reader.BaseStream);
                 var respuesta = binario.ReadBytes(Convert.ToInt32(binario.BaseStream.Length));
                 binario.Close();
@@ -1412,8 +1413,9 @@ namespace LogicaDatos
             var nombres = new List<string>();
             foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(lista ?? "", @"'((?:[^']|'')*)'|[^,\s()]+"))
             {
-                nombres.Add("@l" + parametros.Count);
-                parametros.Add(new SqlParameter(nombres[nombres.Count - 1], m.Groups[1].Success ? m.Groups[1].Value.Replace("''", "'") : m.Value));
+                string nombre = "@l" + parametros.Count;
+                parametros.Add(new SqlParameter(nombre, m.Groups[1].Success ? m.Groups[1].Value.Replace("''", "'") : m.Value));
+                nombres.Add(nombre);
             }
             return string.Join(",", nombres);
         }
