@@ -157,26 +157,26 @@ namespace LogicaDatos
                                         var temp = res2.Find(x => x.ItemId.Equals(dr["codigo"].ToString()));
 
                                         DataRow nueva = dt2.NewRow();
-                                        nueva[0] = dr.ItemArray.ElementAt<object>(0);
-                                        nueva[1] = dr.ItemArray.ElementAt<object>(1);
-                                        nueva[2] = dr.ItemArray.ElementAt<object>(2);
-                                        nueva[3] = dr.ItemArray.ElementAt<object>(3);
+                                        nueva[0] = dr.ItemArray.ElementAt(0);
+                                        nueva[1] = dr.ItemArray.ElementAt(1);
+                                        nueva[2] = dr.ItemArray.ElementAt(2);
+                                        nueva[3] = dr.ItemArray.ElementAt(3);
 
-                                        nueva[5] = dr.ItemArray.ElementAt<object>(5);
-                                        nueva[6] = dr.ItemArray.ElementAt<object>(6);
-                                        nueva[7] = dr.ItemArray.ElementAt<object>(7);
-                                        nueva[8] = dr.ItemArray.ElementAt<object>(8);
-                                        nueva[9] = dr.ItemArray.ElementAt<object>(9);
-                                        nueva[10] = dr.ItemArray.ElementAt<object>(10);
-                                        nueva[11] = dr.ItemArray.ElementAt<object>(11);
-                                        nueva[12] = dr.ItemArray.ElementAt<object>(12);
-                                        nueva[13] = dr.ItemArray.ElementAt<object>(13);
-                                        nueva[14] = dr.ItemArray.ElementAt<object>(14);
-                                        nueva[15] = dr.ItemArray.ElementAt<object>(15);
-                                        nueva[16] = dr.ItemArray.ElementAt<object>(16);
-                                        nueva[17] = dr.ItemArray.ElementAt<object>(17);
+                                        nueva[5] = dr.ItemArray.ElementAt(5);
+                                        nueva[6] = dr.ItemArray.ElementAt(6);
+                                        nueva[7] = dr.ItemArray.ElementAt(7);
+                                        nueva[8] = dr.ItemArray.ElementAt(8);
+                                        nueva[9] = dr.ItemArray.ElementAt(9);
+                                        nueva[10] = dr.ItemArray.ElementAt(10);
+                                        nueva[11] = dr.ItemArray.ElementAt(11);
+                                        nueva[12] = dr.ItemArray.ElementAt(12);
+                                        nueva[13] = dr.ItemArray.ElementAt(13);
+                                        nueva[14] = dr.ItemArray.ElementAt(14);
+                                        nueva[15] = dr.ItemArray.ElementAt(15);
+                                        nueva[16] = dr.ItemArray.ElementAt(16);
+                                        nueva[17] = dr.ItemArray.ElementAt(17);
                                         if (temp != null)
-                                            nueva[4] = (Convert.ToInt32(temp.StockActual) - Convert.ToInt32(dr.ItemArray.ElementAt<object>(18).ToString())) / Convert.ToInt32(dr.ItemArray.ElementAt<object>(5).ToString()) - Convert.ToInt32(dr.ItemArray.ElementAt<object>(19).ToString());
+                                            nueva[4] = (Convert.ToInt32(temp.StockActual) - Convert.ToInt32(dr.ItemArray.ElementAt(18).ToString())) / Convert.ToInt32(dr.ItemArray.ElementAt(5).ToString()) - Convert.ToInt32(dr.ItemArray.ElementAt(19).ToString());
                                         else
                                             nueva[4] = 0;
 
@@ -398,13 +398,13 @@ namespace LogicaDatos
             foreach (DataRow r in dtpedido.Rows)
             {
                 totalpedido = totalpedido + Convert.ToDecimal(r["total"]);
-                descuentotal = descuentotal + Math.Round(Convert.ToDecimal(r["pvf"]) * Convert.ToDecimal(r["cantidad_pedida"]) * (Math.Round((Convert.ToDecimal(r["descuento_especial"]) + Convert.ToDecimal(r["descuento_convertibilidad"])) / new decimal(100), 2)), 2);
+                descuentotal = descuentotal + Math.Round(Convert.ToDecimal(r["pvf"]) * Convert.ToDecimal(r["cantidad_pedida"]) * (Math.Round((Convert.ToDecimal(r["descuento_especial"]) + Convert.ToDecimal(r["descuento_convertibilidad"])) / 100m, 2)), 2);
                 if (r["lleva_iva"].ToString().Equals("S") || r["lleva_iva"].ToString().Equals("1"))
                     subtotalconiva = subtotalconiva + Convert.ToDecimal(r["total"]);
                 else
                     subtotalsiniva = subtotalsiniva + Convert.ToDecimal(r["total"]);
             }
-            ivatotal = Math.Round((subtotalconiva * IVA) / new decimal(100), 2);
+            ivatotal = Math.Round((subtotalconiva * IVA) / 100m, 2);
             total = subtotalsiniva + subtotalconiva + ivatotal;
 
             DataTable dt = new DataTable("totales");
@@ -662,7 +662,7 @@ namespace LogicaDatos
                     var codigos = new List<string>();
                     foreach (DataRow row in ds.Tables[2].Rows)
                     {
-                        string cod = row.ItemArray.ElementAt<object>(0).ToString();
+                        string cod = row.ItemArray.ElementAt(0).ToString();
                         codigos.Add(cod);
                     }
 
@@ -707,7 +707,7 @@ namespace LogicaDatos
                     if (sistemaFlag)
                     {
                         //SAP
-                        var rows = requestlis.Select("ARTICULO = '" + r.ItemArray.ElementAt<object>(0).ToString() + "'");
+                        var rows = requestlis.Select("ARTICULO = '" + r.ItemArray.ElementAt(0).ToString() + "'");
 
                         var rw1 = responselist.InventarioAlmacenResultado.FirstOrDefault(x => x.ItemId.Equals(r["codigo"].ToString()) && x.Almacen.Equals("0001"));
 
@@ -797,7 +797,7 @@ namespace LogicaDatos
 
                             if (r["descuento2"] != null)
                             {
-                                if (Convert.ToDecimal(r["descuento2"]) > new decimal(9999, 0, 0, false, 2))
+                                if (Convert.ToDecimal(r["descuento2"]) > 99.99m)
                                 {
                                     string resp = "";
                                     resp = "Error|El producto " + r["DESCRIPCION"]?.ToString() + " (" + r["codigo"]?.ToString() +
@@ -855,7 +855,7 @@ namespace LogicaDatos
                 DataTable dttotales = totales(detalle, IVA);
                 encabnuevo["total"] = dttotales.Rows[0]["total"];
 
-                if (Convert.ToDecimal(encabnuevo["total"]) <= (new decimal(2, 0, 0, false, 2)))
+                if (Convert.ToDecimal(encabnuevo["total"]) <= 0.02m)
                 {
                     respuesta = "Error|\n" + "El total del pedido debe ser mayor a 2 centavos.";
                     return respuesta;
@@ -884,7 +884,7 @@ namespace LogicaDatos
                 encabnuevo["observaciones_autorizacion"] = observacionaut;
                 encabnuevo["observaciones_factura"] = obsevacionfact;
 
-                decimal ventaminima = new decimal(100);
+                decimal ventaminima = 100m;
 
                 if (datoscli.Rows[0]["venta_minima_pedido"].ToString() != "")
                     ventaminima = Convert.ToDecimal(datoscli.Rows[0]["venta_minima_pedido"]);
@@ -916,8 +916,8 @@ namespace LogicaDatos
 
                     if (generarok)
                     {
-                        decimal limitecredito = new decimal();
-                        decimal documentosvencido = new decimal();
+                        decimal limitecredito = 0m;
+                        decimal documentosvencido = 0m;
                         if (sistemaFlag)
                         {
                             try
@@ -960,7 +960,7 @@ namespace LogicaDatos
                                     var fc = servConsumo.CupoCliente(infoSAP);
 
                                     disponibleCompra = Convert.ToDouble(fc.Datos.Cupo) -
-                                                      Convert.ToDouble(dt3.Rows[0].ItemArray.ElementAt<object>(0)
+                                                      Convert.ToDouble(dt3.Rows[0].ItemArray.ElementAt(0)
                                                           .ToString());
                                 }
 
@@ -1586,8 +1586,6 @@ namespace LogicaDatos
                 cm1.Transaction = transaccion;
                 cm1.Connection = objCon;
 
-                String resp = "";
-
                 if (nuevo)
                 {
                     foreach (DataRow fila in dttabla.Rows)
@@ -1664,7 +1662,6 @@ namespace LogicaDatos
                 {
                     bool nuevo = nuevos[cont];
                     cont++;
-                    String resp = "";
                     if (nuevo)
                     {
                         foreach (DataRow fila in dttabla.Rows)
@@ -1742,7 +1739,6 @@ namespace LogicaDatos
                 cm1.Transaction = transaccion;
                 cm1.Connection = objCon;
 
-                String resp = "";
                 foreach (DataRow fila in dttabla.Rows)
                 {
                     cm1.Parameters.Clear();
@@ -1813,8 +1809,6 @@ namespace LogicaDatos
                 SqlCommand cm1 = new SqlCommand();
                 cm1.Transaction = transaccion;
                 cm1.Connection = objCon;
-
-                String resp = "";
 
                 cm1.CommandText = "UPDATE dbo.PV_INVENTARIO_TOTAL SET estado=@estado,conteo=conteo+1 WHERE cod_inventario=@cod";
                 cm1.Parameters.AddWithValue("@estado", estado ?? "");
