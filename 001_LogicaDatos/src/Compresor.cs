@@ -32,11 +32,11 @@ namespace LogicaDatos
                    {
                        foreach (string file in Archivos)
                        {
-                           string[] A = file.Split('\\');
+                           string[] partes = file.Split('\\');
 
-                           string gg = A[A.Length - 1];
+                           string archivoXml = partes[partes.Length - 1];
                            // The name without its extension, with ".XML" re-added.
-                           string nombre = System.IO.Path.GetFileNameWithoutExtension(gg);
+                           string nombre = System.IO.Path.GetFileNameWithoutExtension(archivoXml);
                            ZipEntry newEntry = new ZipEntry(System.IO.Path.GetFileName(Direccion + nombre + ".XML"));
                            newEntry.DateTime = DateTime.Now;
                            zipOut.PutNextEntry(newEntry);

@@ -121,14 +121,14 @@ namespace LogicaDatos
                         int con = 0;
                         foreach (var codarticulos in chunks)
                         {
-                            var rq = new ServicioConectadoSAP.ArrayOfString { "7000" };
-                            var rq2 = new ServicioConectadoSAP.ArrayOfString();
-                            rq2.AddRange(codarticulos);
+                            var tiendas = new ServicioConectadoSAP.ArrayOfString { "7000" };
+                            var articulos = new ServicioConectadoSAP.ArrayOfString();
+                            articulos.AddRange(codarticulos);
 
                             var req = new ServicioConectadoSAP.I42Datos
                             {
-                                Tiendas = rq,
-                                Articulos = rq2,
+                                Tiendas = tiendas,
+                                Articulos = articulos,
                                 Almacen = "X"
                             };
 
@@ -666,14 +666,14 @@ namespace LogicaDatos
                         codigos.Add(cod);
                     }
 
-                    var rq = new ServicioConectadoSAP.ArrayOfString { "7000" };
-                    var rq2 = new ServicioConectadoSAP.ArrayOfString();
-                    rq2.AddRange(codigos);
+                    var tiendas = new ServicioConectadoSAP.ArrayOfString { "7000" };
+                    var articulos = new ServicioConectadoSAP.ArrayOfString();
+                    articulos.AddRange(codigos);
 
                     var req = new ServicioConectadoSAP.I42Datos
                     {
-                        Tiendas = rq,
-                        Articulos = rq2,
+                        Tiendas = tiendas,
+                        Articulos = articulos,
                         Almacen = "X"
                     };
 

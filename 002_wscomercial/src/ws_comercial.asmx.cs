@@ -25,7 +25,6 @@ namespace ws_comercial
         [WebMethod]
         public byte[] imagenbajar(string idfoto)
         {
-            string rutaservidor = Server.MapPath(".");
             cls_conexion c_lnd = new cls_conexion(SERVER, BDD, USER, PASSWORD);
             return c_lnd.foto(idfoto);
         }
@@ -257,18 +256,18 @@ namespace ws_comercial
          [WebMethod]
          public DataTable ObtenerLoteDeArticulo(string codigo, string lote)
          {
-             using (ComercialCEDIS_WCF.ServiceClient a2 = new ComercialCEDIS_WCF.ServiceClient())
+             using (ComercialCEDIS_WCF.ServiceClient cliente = new ComercialCEDIS_WCF.ServiceClient())
              {
-                 return a2.ObtenerLoteDeArticulo(codigo, lote);
+                 return cliente.ObtenerLoteDeArticulo(codigo, lote);
              }
          }
 
          [WebMethod]
          public DataTable EjecutarSQL(string sentence, string tabla)
          {
-             using (ComercialCEDIS_WCF.ServiceClient a2 = new ComercialCEDIS_WCF.ServiceClient())
+             using (ComercialCEDIS_WCF.ServiceClient cliente = new ComercialCEDIS_WCF.ServiceClient())
              {
-                 return a2.EjecutarSQL(sentence, tabla);
+                 return cliente.EjecutarSQL(sentence, tabla);
              }
          }
     }
