@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts (or stops) what the web service needs on this machine: the stand-ins in stubs/ and the
-# web host (mono-fastcgi-server4 behind nginx) serving 002_wscomercial on http://127.0.0.1:8080/.
+# web host (mono-fastcgi-server4 behind nginx) serving ws_comercial on http://127.0.0.1:8080/.
 # Usage: scripts/services.sh start|stop     (run scripts/install.sh and the build first)
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -64,7 +64,7 @@ start() {
     wait_port 25
     # Web host: MONO_IOMAP=all lets the code's '\' paths work.
     launch fcgi env MONO_IOMAP=all MONO_EVENTLOG_TYPE="local:$run/eventlog" \
-        fastcgi-mono-server4 /applications=/:"$root/002_wscomercial/" /socket=tcp:127.0.0.1:9070
+        fastcgi-mono-server4 /applications=/:"$root/ws_comercial/" /socket=tcp:127.0.0.1:9070
     wait_port 9070
     nginx -p "$run" -c "$root/host/nginx.conf"
     wait_port 8080

@@ -15,12 +15,12 @@ namespace BackendTests
     [Collection("Filas compartidas")]
     public class FileJobsTests
     {
-        static readonly string Aplicacion = Path.Combine(Raiz(), "002_wscomercial");
+        static readonly string Aplicacion = Path.Combine(Raiz(), "ws_comercial");
 
         static string Raiz()
         {
             var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(d.FullName, "002_wscomercial"))) d = d.Parent;
+            while (!Directory.Exists(Path.Combine(d.FullName, "ws_comercial"))) d = d.Parent;
             return d.FullName;
         }
 

@@ -1,1 +1,0 @@
-<%@ WebService Language="C#" CodeBehind="src/ws_comercial.asmx.cs" Class="ws_comercial.Service1" %>

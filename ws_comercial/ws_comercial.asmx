@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ws_comercial.asmx.cs" Class="ws_comercial.Service1" %>
