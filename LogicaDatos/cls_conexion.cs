@@ -257,13 +257,14 @@ namespace LogicaDatos
         public byte[] sistema(string rootCompleted, string nombrearchivo, string extencion)
         {
             var rutaArchivo = rootCompleted + @"\sistema\";
+            var archivoSistema = Path.GetFileName(nombrearchivo + extencion);
 
             if (!Directory.Exists(rutaArchivo))
                 Directory.CreateDirectory(rutaArchivo);
 
-            if (File.Exists(rutaArchivo + Path.GetFileName(nombrearchivo + extencion)))
+            if (File.Exists(rutaArchivo + archivoSistema))
             {
-                StreamReader reader = new StreamReader(rutaArchivo + Path.GetFileName(nombrearchivo + extencion));
+                StreamReader reader = new StreamReader(rutaArchivo + archivoSistema);
                 BinaryReader binario = new BinaryReader(reader.BaseStream);
                 var respuesta = binario.ReadBytes(Convert.ToInt32(binario.BaseStream.Length));
                 binario.Close();
